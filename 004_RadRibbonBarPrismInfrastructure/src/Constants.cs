@@ -1,0 +1,7 @@
+namespace RadRibbonBarPrism.Infrastructure
+{
+	public class Constants
+	{
+		public const string LogOutputName = "log.xml";
+    }
+}

@@ -1,0 +1,18 @@
+using System.Windows.Controls;
+using RadRibbonBarPrism.Administration.ViewModels;
+using Telerik.Windows.Controls;
+
+namespace RadRibbonBarPrism.Administration.Views
+{
+
+	public partial class AdministrationMenuView : RadRibbonTab
+	{
+		public AdministrationMenuViewModel ViewModel { set { this.DataContext = (AdministrationMenuViewModel)value; } }
+
+		public AdministrationMenuView(AdministrationMenuViewModel administrationMenuViewModel)
+		{
+			InitializeComponent();
+			this.ViewModel = administrationMenuViewModel;
+		}
+	}
+}

@@ -1,0 +1,55 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+using Csla;
+using Csla.Serialization;
+
+namespace RadRibbonBarPrism.Business.Operations
+{
+  /// <summary>
+  /// Read-only list of ProductTypeProductInfo children; it has no fetch method of its own.
+  /// </summary>
+  [Serializable]
+  public class ProductTypeProducts : ReadOnlyListBase<ProductTypeProducts, ProductTypeProductInfo>
+  {
+    #region Factory Methods
+
+
+    /// <summary>
+    /// A public parameterless constructor lets the serializer and the data portal create the list.
+    /// </summary>
+    public ProductTypeProducts()
+    { }
+
+    #endregion
+  }
+
+  /// <summary>
+  /// One product row with its id, its name and whether it is active.
+  /// </summary>
+  [Serializable]
+  public class ProductTypeProductInfo : ReadOnlyBase<ProductTypeProductInfo>
+  {
+    #region Properties and Methods
+
+    public static PropertyInfo<int> IdProperty = RegisterProperty<int>(c => c.Id);
+    public int Id
+    {
+      get { return GetProperty(IdProperty); }
+    }
+
+    public static PropertyInfo<string> NameProperty = RegisterProperty<string>(c => c.Name);
+    public string Name
+    {
+      get { return GetProperty(NameProperty); }
+    }
+
+    public static PropertyInfo<bool> IsActiveProperty = RegisterProperty<bool>(c => c.IsActive);
+    public bool IsActive
+    {
+      get { return GetProperty(IsActiveProperty); }
+    }
+
+    #endregion
+  }
+  
+}
