@@ -2,17 +2,17 @@ namespace RadRibbonBarPrism.Dal
 {
     #region Contexts
     
-    public class RadRibbonBarPrismEntities : global::System.Data.Objects.ObjectContext
+    public class RadRibbonBarPrismEntities : global::System.Data.Entity.Core.Objects.ObjectContext
     {
     	#region Private Fields
     
-        private global::System.Data.Objects.ObjectSet<Product> _Products;
-        private global::System.Data.Objects.ObjectSet<ProductType> _ProductTypes;
-        private global::System.Data.Objects.ObjectSet<TaxProduct> _TaxProducts;
-        private global::System.Data.Objects.ObjectSet<Holiday> _Holidays;
-        private global::System.Data.Objects.ObjectSet<HolidayDescription> _HolidayDescriptions;
-        private global::System.Data.Objects.ObjectSet<MajorProfitCenter> _MajorProfitCenters;
-        private global::System.Data.Objects.ObjectSet<ProfitCenter> _ProfitCenters;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Product> _Products;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<ProductType> _ProductTypes;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<TaxProduct> _TaxProducts;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Holiday> _Holidays;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<HolidayDescription> _HolidayDescriptions;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<MajorProfitCenter> _MajorProfitCenters;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<ProfitCenter> _ProfitCenters;
 
         #endregion
         #region Constructors
@@ -36,7 +36,7 @@ namespace RadRibbonBarPrism.Dal
         /// <summary>
         /// Initialize a new RadRibbonBarPrismEntities object.
         /// </summary>
-        public RadRibbonBarPrismEntities(global::System.Data.EntityClient.EntityConnection connection) : base(connection, "RadRibbonBarPrismEntities")
+        public RadRibbonBarPrismEntities(global::System.Data.Entity.Core.EntityClient.EntityConnection connection) : base(connection, "RadRibbonBarPrismEntities")
         {
             this.ContextOptions.LazyLoadingEnabled = true;
         }
@@ -48,7 +48,7 @@ namespace RadRibbonBarPrism.Dal
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Product> Products
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Product> Products
         {
             get
             {
@@ -63,7 +63,7 @@ namespace RadRibbonBarPrism.Dal
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<ProductType> ProductTypes
+        public global::System.Data.Entity.Core.Objects.ObjectSet<ProductType> ProductTypes
         {
             get
             {
@@ -78,7 +78,7 @@ namespace RadRibbonBarPrism.Dal
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<TaxProduct> TaxProducts
+        public global::System.Data.Entity.Core.Objects.ObjectSet<TaxProduct> TaxProducts
         {
             get
             {
@@ -93,7 +93,7 @@ namespace RadRibbonBarPrism.Dal
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Holiday> Holidays
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Holiday> Holidays
         {
             get
             {
@@ -108,7 +108,7 @@ namespace RadRibbonBarPrism.Dal
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<HolidayDescription> HolidayDescriptions
+        public global::System.Data.Entity.Core.Objects.ObjectSet<HolidayDescription> HolidayDescriptions
         {
             get
             {
@@ -123,7 +123,7 @@ namespace RadRibbonBarPrism.Dal
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<MajorProfitCenter> MajorProfitCenters
+        public global::System.Data.Entity.Core.Objects.ObjectSet<MajorProfitCenter> MajorProfitCenters
         {
             get
             {
@@ -138,7 +138,7 @@ namespace RadRibbonBarPrism.Dal
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<ProfitCenter> ProfitCenters
+        public global::System.Data.Entity.Core.Objects.ObjectSet<ProfitCenter> ProfitCenters
         {
             get
             {
@@ -221,10 +221,10 @@ namespace RadRibbonBarPrism.Dal
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="RadRibbonBarPrismModel", Name="Holiday")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="RadRibbonBarPrismModel", Name="Holiday")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public class Holiday : global::System.Data.Objects.DataClasses.EntityObject
+    public class Holiday : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Private Fields
     
@@ -273,7 +273,7 @@ namespace RadRibbonBarPrism.Dal
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int HolidayId
         {
@@ -286,7 +286,7 @@ namespace RadRibbonBarPrism.Dal
                 if (_HolidayId != value)
                 {
                     ReportPropertyChanging("HolidayId");
-                    _HolidayId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _HolidayId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("HolidayId");
                 }
             }
@@ -295,7 +295,7 @@ namespace RadRibbonBarPrism.Dal
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime HolidayDate
         {
@@ -306,7 +306,7 @@ namespace RadRibbonBarPrism.Dal
             set
             {
                 ReportPropertyChanging("HolidayDate");
-                _HolidayDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _HolidayDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("HolidayDate");
             }
         }
@@ -314,7 +314,7 @@ namespace RadRibbonBarPrism.Dal
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int HolidayDescriptionId
         {
@@ -325,7 +325,7 @@ namespace RadRibbonBarPrism.Dal
             set
             {
                 ReportPropertyChanging("HolidayDescriptionId");
-                _HolidayDescriptionId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _HolidayDescriptionId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("HolidayDescriptionId");
             }
         }
@@ -333,7 +333,7 @@ namespace RadRibbonBarPrism.Dal
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public bool IsNymexHoliday
         {
@@ -344,7 +344,7 @@ namespace RadRibbonBarPrism.Dal
             set
             {
                 ReportPropertyChanging("IsNymexHoliday");
-                _IsNymexHoliday = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IsNymexHoliday = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("IsNymexHoliday");
             }
         }
@@ -352,7 +352,7 @@ namespace RadRibbonBarPrism.Dal
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public bool IsOPISHoliday
         {
@@ -363,7 +363,7 @@ namespace RadRibbonBarPrism.Dal
             set
             {
                 ReportPropertyChanging("IsOPISHoliday");
-                _IsOPISHoliday = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IsOPISHoliday = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("IsOPISHoliday");
             }
         }
@@ -371,7 +371,7 @@ namespace RadRibbonBarPrism.Dal
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public bool IsBankHoliday
         {
@@ -382,7 +382,7 @@ namespace RadRibbonBarPrism.Dal
             set
             {
                 ReportPropertyChanging("IsBankHoliday");
-                _IsBankHoliday = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IsBankHoliday = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("IsBankHoliday");
             }
         }
@@ -390,7 +390,7 @@ namespace RadRibbonBarPrism.Dal
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime ModifiedDate
         {
@@ -401,7 +401,7 @@ namespace RadRibbonBarPrism.Dal
             set
             {
                 ReportPropertyChanging("ModifiedDate");
-                _ModifiedDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ModifiedDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ModifiedDate");
             }
         }
@@ -409,7 +409,7 @@ namespace RadRibbonBarPrism.Dal
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string LastChangedBy
         {
@@ -420,7 +420,7 @@ namespace RadRibbonBarPrism.Dal
             set
             {
                 ReportPropertyChanging("LastChangedBy");
-                _LastChangedBy = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _LastChangedBy = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("LastChangedBy");
             }
         }
@@ -432,7 +432,7 @@ namespace RadRibbonBarPrism.Dal
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("RadRibbonBarPrismModel", "FK_HolidayDescription_Holiday", "HolidayDescription")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("RadRibbonBarPrismModel", "FK_HolidayDescription_Holiday", "HolidayDescription")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -440,11 +440,11 @@ namespace RadRibbonBarPrism.Dal
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<HolidayDescription>("RadRibbonBarPrismModel.FK_HolidayDescription_Holiday", "HolidayDescription").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<HolidayDescription>("RadRibbonBarPrismModel.FK_HolidayDescription_Holiday", "HolidayDescription").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<HolidayDescription>("RadRibbonBarPrismModel.FK_HolidayDescription_Holiday", "HolidayDescription").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<HolidayDescription>("RadRibbonBarPrismModel.FK_HolidayDescription_Holiday", "HolidayDescription").Value = value;
             }
         }
         /// <summary>
@@ -452,17 +452,17 @@ namespace RadRibbonBarPrism.Dal
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<HolidayDescription> HolidayDescriptionReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<HolidayDescription> HolidayDescriptionReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<HolidayDescription>("RadRibbonBarPrismModel.FK_HolidayDescription_Holiday", "HolidayDescription");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<HolidayDescription>("RadRibbonBarPrismModel.FK_HolidayDescription_Holiday", "HolidayDescription");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<HolidayDescription>("RadRibbonBarPrismModel.FK_HolidayDescription_Holiday", "HolidayDescription", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<HolidayDescription>("RadRibbonBarPrismModel.FK_HolidayDescription_Holiday", "HolidayDescription", value);
                 }
             }
         }
@@ -474,10 +474,10 @@ namespace RadRibbonBarPrism.Dal
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="RadRibbonBarPrismModel", Name="HolidayDescription")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="RadRibbonBarPrismModel", Name="HolidayDescription")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public class HolidayDescription : global::System.Data.Objects.DataClasses.EntityObject
+    public class HolidayDescription : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Private Fields
     
@@ -517,7 +517,7 @@ namespace RadRibbonBarPrism.Dal
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int HolidayDescriptionId
         {
@@ -530,7 +530,7 @@ namespace RadRibbonBarPrism.Dal
                 if (_HolidayDescriptionId != value)
                 {
                     ReportPropertyChanging("HolidayDescriptionId");
-                    _HolidayDescriptionId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _HolidayDescriptionId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("HolidayDescriptionId");
                 }
             }
@@ -539,7 +539,7 @@ namespace RadRibbonBarPrism.Dal
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string HolidayDescriptionName
         {
@@ -550,7 +550,7 @@ namespace RadRibbonBarPrism.Dal
             set
             {
                 ReportPropertyChanging("HolidayDescriptionName");
-                _HolidayDescriptionName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _HolidayDescriptionName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("HolidayDescriptionName");
             }
         }
@@ -558,7 +558,7 @@ namespace RadRibbonBarPrism.Dal
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public bool IsActive
         {
@@ -569,7 +569,7 @@ namespace RadRibbonBarPrism.Dal
             set
             {
                 ReportPropertyChanging("IsActive");
-                _IsActive = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IsActive = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("IsActive");
             }
         }
@@ -577,7 +577,7 @@ namespace RadRibbonBarPrism.Dal
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime ModifiedDate
         {
@@ -588,7 +588,7 @@ namespace RadRibbonBarPrism.Dal
             set
             {
                 ReportPropertyChanging("ModifiedDate");
-                _ModifiedDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ModifiedDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ModifiedDate");
             }
         }
@@ -596,7 +596,7 @@ namespace RadRibbonBarPrism.Dal
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string LastChangedBy
         {
@@ -607,7 +607,7 @@ namespace RadRibbonBarPrism.Dal
             set
             {
                 ReportPropertyChanging("LastChangedBy");
-                _LastChangedBy = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _LastChangedBy = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("LastChangedBy");
             }
         }
@@ -619,21 +619,21 @@ namespace RadRibbonBarPrism.Dal
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("RadRibbonBarPrismModel", "FK_HolidayDescription_Holiday", "Holiday")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("RadRibbonBarPrismModel", "FK_HolidayDescription_Holiday", "Holiday")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<Holiday> Holidays
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Holiday> Holidays
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Holiday>("RadRibbonBarPrismModel.FK_HolidayDescription_Holiday", "Holiday");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Holiday>("RadRibbonBarPrismModel.FK_HolidayDescription_Holiday", "Holiday");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Holiday>("RadRibbonBarPrismModel.FK_HolidayDescription_Holiday", "Holiday", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Holiday>("RadRibbonBarPrismModel.FK_HolidayDescription_Holiday", "Holiday", value);
                 }
             }
         }
@@ -645,10 +645,10 @@ namespace RadRibbonBarPrism.Dal
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="RadRibbonBarPrismModel", Name="MajorProfitCenter")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="RadRibbonBarPrismModel", Name="MajorProfitCenter")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public class MajorProfitCenter : global::System.Data.Objects.DataClasses.EntityObject
+    public class MajorProfitCenter : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Private Fields
     
@@ -688,7 +688,7 @@ namespace RadRibbonBarPrism.Dal
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int MajorProfitCenterId
         {
@@ -701,7 +701,7 @@ namespace RadRibbonBarPrism.Dal
                 if (_MajorProfitCenterId != value)
                 {
                     ReportPropertyChanging("MajorProfitCenterId");
-                    _MajorProfitCenterId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _MajorProfitCenterId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("MajorProfitCenterId");
                 }
             }
@@ -710,7 +710,7 @@ namespace RadRibbonBarPrism.Dal
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string MajorProfitCenterName
         {
@@ -721,7 +721,7 @@ namespace RadRibbonBarPrism.Dal
             set
             {
                 ReportPropertyChanging("MajorProfitCenterName");
-                _MajorProfitCenterName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _MajorProfitCenterName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("MajorProfitCenterName");
             }
         }
@@ -729,7 +729,7 @@ namespace RadRibbonBarPrism.Dal
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public bool IsActive
         {
@@ -740,7 +740,7 @@ namespace RadRibbonBarPrism.Dal
             set
             {
                 ReportPropertyChanging("IsActive");
-                _IsActive = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IsActive = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("IsActive");
             }
         }
@@ -748,7 +748,7 @@ namespace RadRibbonBarPrism.Dal
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime ModifiedDate
         {
@@ -759,7 +759,7 @@ namespace RadRibbonBarPrism.Dal
             set
             {
                 ReportPropertyChanging("ModifiedDate");
-                _ModifiedDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ModifiedDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ModifiedDate");
             }
         }
@@ -767,7 +767,7 @@ namespace RadRibbonBarPrism.Dal
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string LastChangedBy
         {
@@ -778,7 +778,7 @@ namespace RadRibbonBarPrism.Dal
             set
             {
                 ReportPropertyChanging("LastChangedBy");
-                _LastChangedBy = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _LastChangedBy = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("LastChangedBy");
             }
         }
@@ -790,21 +790,21 @@ namespace RadRibbonBarPrism.Dal
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("RadRibbonBarPrismModel", "FK_ProfitCenter_MajorProfitCenter", "ProfitCenter")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("RadRibbonBarPrismModel", "FK_ProfitCenter_MajorProfitCenter", "ProfitCenter")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<ProfitCenter> ProfitCenters
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<ProfitCenter> ProfitCenters
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<ProfitCenter>("RadRibbonBarPrismModel.FK_ProfitCenter_MajorProfitCenter", "ProfitCenter");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<ProfitCenter>("RadRibbonBarPrismModel.FK_ProfitCenter_MajorProfitCenter", "ProfitCenter");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<ProfitCenter>("RadRibbonBarPrismModel.FK_ProfitCenter_MajorProfitCenter", "ProfitCenter", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<ProfitCenter>("RadRibbonBarPrismModel.FK_ProfitCenter_MajorProfitCenter", "ProfitCenter", value);
                 }
             }
         }
@@ -816,10 +816,10 @@ namespace RadRibbonBarPrism.Dal
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="RadRibbonBarPrismModel", Name="Product")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="RadRibbonBarPrismModel", Name="Product")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public class Product : global::System.Data.Objects.DataClasses.EntityObject
+    public class Product : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Private Fields
     
@@ -865,7 +865,7 @@ namespace RadRibbonBarPrism.Dal
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int ProductId
         {
@@ -878,7 +878,7 @@ namespace RadRibbonBarPrism.Dal
                 if (_ProductId != value)
                 {
                     ReportPropertyChanging("ProductId");
-                    _ProductId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ProductId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ProductId");
                 }
             }
@@ -887,7 +887,7 @@ namespace RadRibbonBarPrism.Dal
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ProductName
         {
@@ -898,7 +898,7 @@ namespace RadRibbonBarPrism.Dal
             set
             {
                 ReportPropertyChanging("ProductName");
-                _ProductName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _ProductName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("ProductName");
             }
         }
@@ -906,7 +906,7 @@ namespace RadRibbonBarPrism.Dal
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int ProductTypeId
         {
@@ -917,7 +917,7 @@ namespace RadRibbonBarPrism.Dal
             set
             {
                 ReportPropertyChanging("ProductTypeId");
-                _ProductTypeId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ProductTypeId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ProductTypeId");
             }
         }
@@ -925,7 +925,7 @@ namespace RadRibbonBarPrism.Dal
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int TaxProductId
         {
@@ -936,7 +936,7 @@ namespace RadRibbonBarPrism.Dal
             set
             {
                 ReportPropertyChanging("TaxProductId");
-                _TaxProductId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _TaxProductId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("TaxProductId");
             }
         }
@@ -944,7 +944,7 @@ namespace RadRibbonBarPrism.Dal
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public bool IsActive
         {
@@ -955,7 +955,7 @@ namespace RadRibbonBarPrism.Dal
             set
             {
                 ReportPropertyChanging("IsActive");
-                _IsActive = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IsActive = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("IsActive");
             }
         }
@@ -963,7 +963,7 @@ namespace RadRibbonBarPrism.Dal
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime ModifiedDate
         {
@@ -974,7 +974,7 @@ namespace RadRibbonBarPrism.Dal
             set
             {
                 ReportPropertyChanging("ModifiedDate");
-                _ModifiedDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ModifiedDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ModifiedDate");
             }
         }
@@ -982,7 +982,7 @@ namespace RadRibbonBarPrism.Dal
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string LastChangedBy
         {
@@ -993,7 +993,7 @@ namespace RadRibbonBarPrism.Dal
             set
             {
                 ReportPropertyChanging("LastChangedBy");
-                _LastChangedBy = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _LastChangedBy = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("LastChangedBy");
             }
         }
@@ -1005,7 +1005,7 @@ namespace RadRibbonBarPrism.Dal
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("RadRibbonBarPrismModel", "FK_Product_ProductType", "ProductType")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("RadRibbonBarPrismModel", "FK_Product_ProductType", "ProductType")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -1013,11 +1013,11 @@ namespace RadRibbonBarPrism.Dal
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ProductType>("RadRibbonBarPrismModel.FK_Product_ProductType", "ProductType").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ProductType>("RadRibbonBarPrismModel.FK_Product_ProductType", "ProductType").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ProductType>("RadRibbonBarPrismModel.FK_Product_ProductType", "ProductType").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ProductType>("RadRibbonBarPrismModel.FK_Product_ProductType", "ProductType").Value = value;
             }
         }
         /// <summary>
@@ -1025,17 +1025,17 @@ namespace RadRibbonBarPrism.Dal
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<ProductType> ProductTypeReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<ProductType> ProductTypeReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ProductType>("RadRibbonBarPrismModel.FK_Product_ProductType", "ProductType");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ProductType>("RadRibbonBarPrismModel.FK_Product_ProductType", "ProductType");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<ProductType>("RadRibbonBarPrismModel.FK_Product_ProductType", "ProductType", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<ProductType>("RadRibbonBarPrismModel.FK_Product_ProductType", "ProductType", value);
                 }
             }
         }
@@ -1043,7 +1043,7 @@ namespace RadRibbonBarPrism.Dal
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("RadRibbonBarPrismModel", "FK_Product_TaxProduct", "TaxProduct")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("RadRibbonBarPrismModel", "FK_Product_TaxProduct", "TaxProduct")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -1051,11 +1051,11 @@ namespace RadRibbonBarPrism.Dal
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TaxProduct>("RadRibbonBarPrismModel.FK_Product_TaxProduct", "TaxProduct").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TaxProduct>("RadRibbonBarPrismModel.FK_Product_TaxProduct", "TaxProduct").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TaxProduct>("RadRibbonBarPrismModel.FK_Product_TaxProduct", "TaxProduct").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TaxProduct>("RadRibbonBarPrismModel.FK_Product_TaxProduct", "TaxProduct").Value = value;
             }
         }
         /// <summary>
@@ -1063,17 +1063,17 @@ namespace RadRibbonBarPrism.Dal
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<TaxProduct> TaxProductReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<TaxProduct> TaxProductReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TaxProduct>("RadRibbonBarPrismModel.FK_Product_TaxProduct", "TaxProduct");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TaxProduct>("RadRibbonBarPrismModel.FK_Product_TaxProduct", "TaxProduct");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<TaxProduct>("RadRibbonBarPrismModel.FK_Product_TaxProduct", "TaxProduct", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<TaxProduct>("RadRibbonBarPrismModel.FK_Product_TaxProduct", "TaxProduct", value);
                 }
             }
         }

@@ -4,9 +4,13 @@
 // Changes to this file may cause incorrect behavior and will be lost if the code is regenerated.
 ////////////////////////////////////////////////////////////////////////////////////////////////
 
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects.DataClasses;
 
-[assembly: global::System.Data.Objects.DataClasses.EdmSchemaAttribute()]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmSchemaAttribute()]
+[assembly: EdmRelationshipAttribute("RadRibbonBarPrismModel", "FK_HolidayDescription_Holiday", "HolidayDescription", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(RadRibbonBarPrism.Dal.HolidayDescription), "Holiday", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(RadRibbonBarPrism.Dal.Holiday), true)]
+[assembly: EdmRelationshipAttribute("RadRibbonBarPrismModel", "FK_Product_ProductType", "ProductType", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(RadRibbonBarPrism.Dal.ProductType), "Product", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(RadRibbonBarPrism.Dal.Product), true)]
+[assembly: EdmRelationshipAttribute("RadRibbonBarPrismModel", "FK_Product_TaxProduct", "TaxProduct", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(RadRibbonBarPrism.Dal.TaxProduct), "Product", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(RadRibbonBarPrism.Dal.Product), true)]
+[assembly: EdmRelationshipAttribute("RadRibbonBarPrismModel", "FK_ProfitCenter_MajorProfitCenter", "MajorProfitCenter", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(RadRibbonBarPrism.Dal.MajorProfitCenter), "ProfitCenter", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(RadRibbonBarPrism.Dal.ProfitCenter), true)]
 
 namespace RadRibbonBarPrism.Dal
 {
@@ -22,8 +26,8 @@ namespace RadRibbonBarPrism.Dal
 /// </summary>
 [global::System.Serializable()]
 [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-[global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="RadRibbonBarPrismModel", Name="ProductType")]
-public class ProductType : global::System.Data.Objects.DataClasses.EntityObject
+[global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="RadRibbonBarPrismModel", Name="ProductType")]
+public class ProductType : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
 {
 
     #region Factory Method
@@ -55,7 +59,7 @@ public class ProductType : global::System.Data.Objects.DataClasses.EntityObject
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Runtime.Serialization.DataMemberAttribute()]
-    [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
     public global::System.Int32 ProductTypeId
     {
         get
@@ -78,7 +82,7 @@ public class ProductType : global::System.Data.Objects.DataClasses.EntityObject
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Runtime.Serialization.DataMemberAttribute()]
-    [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
     public global::System.String ProductTypeName
     {
         get
@@ -98,7 +102,7 @@ public class ProductType : global::System.Data.Objects.DataClasses.EntityObject
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Runtime.Serialization.DataMemberAttribute()]
-    [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
     public global::System.Boolean IsActive
     {
         get
@@ -117,7 +121,7 @@ public class ProductType : global::System.Data.Objects.DataClasses.EntityObject
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
     [global::System.Runtime.Serialization.DataMemberAttribute()]
     public global::System.DateTime ModifiedDate
     {
@@ -138,7 +142,7 @@ public class ProductType : global::System.Data.Objects.DataClasses.EntityObject
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Runtime.Serialization.DataMemberAttribute()]
-    [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
     public global::System.String LastChangedBy
     {
         get
@@ -162,20 +166,20 @@ public class ProductType : global::System.Data.Objects.DataClasses.EntityObject
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Runtime.Serialization.DataMemberAttribute()]
-    [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("RadRibbonBarPrismModel", "FK_Product_ProductType", "Product")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("RadRibbonBarPrismModel", "FK_Product_ProductType", "Product")]
     [global::System.Xml.Serialization.XmlIgnoreAttribute()]
     [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-    public global::System.Data.Objects.DataClasses.EntityCollection<global::RadRibbonBarPrism.Dal.Product> Products
+    public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::RadRibbonBarPrism.Dal.Product> Products
     {
         get
         {
-            return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::RadRibbonBarPrism.Dal.Product>("RadRibbonBarPrismModel.FK_Product_ProductType", "Product");
+            return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::RadRibbonBarPrism.Dal.Product>("RadRibbonBarPrismModel.FK_Product_ProductType", "Product");
         }
         set
         {
             if ((value != null))
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::RadRibbonBarPrism.Dal.Product>("RadRibbonBarPrismModel.FK_Product_ProductType", "Product", value);
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::RadRibbonBarPrism.Dal.Product>("RadRibbonBarPrismModel.FK_Product_ProductType", "Product", value);
             }
         }
     }
@@ -193,8 +197,8 @@ public class ProductType : global::System.Data.Objects.DataClasses.EntityObject
 /// </summary>
 [global::System.Serializable()]
 [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-[global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="RadRibbonBarPrismModel", Name="ProfitCenter")]
-public class ProfitCenter : global::System.Data.Objects.DataClasses.EntityObject
+[global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="RadRibbonBarPrismModel", Name="ProfitCenter")]
+public class ProfitCenter : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
 {
 
     #region Factory Method
@@ -227,7 +231,7 @@ public class ProfitCenter : global::System.Data.Objects.DataClasses.EntityObject
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
     [global::System.Runtime.Serialization.DataMemberAttribute()]
     public global::System.Int32 ProfitCenterId
     {
@@ -250,7 +254,7 @@ public class ProfitCenter : global::System.Data.Objects.DataClasses.EntityObject
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
     [global::System.Runtime.Serialization.DataMemberAttribute()]
     public global::System.String ProfitCenterName
     {
@@ -271,7 +275,7 @@ public class ProfitCenter : global::System.Data.Objects.DataClasses.EntityObject
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Runtime.Serialization.DataMemberAttribute()]
-    [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
     public global::System.Int32 MajorProfitCenterId
     {
         get
@@ -291,7 +295,7 @@ public class ProfitCenter : global::System.Data.Objects.DataClasses.EntityObject
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Runtime.Serialization.DataMemberAttribute()]
-    [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
     public global::System.Boolean IsActive
     {
         get
@@ -310,7 +314,7 @@ public class ProfitCenter : global::System.Data.Objects.DataClasses.EntityObject
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
     [global::System.Runtime.Serialization.DataMemberAttribute()]
     public global::System.DateTime ModifiedDate
     {
@@ -331,7 +335,7 @@ public class ProfitCenter : global::System.Data.Objects.DataClasses.EntityObject
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Runtime.Serialization.DataMemberAttribute()]
-    [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
     public global::System.String LastChangedBy
     {
         get
@@ -355,18 +359,18 @@ public class ProfitCenter : global::System.Data.Objects.DataClasses.EntityObject
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Runtime.Serialization.DataMemberAttribute()]
-    [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("RadRibbonBarPrismModel", "FK_ProfitCenter_MajorProfitCenter", "MajorProfitCenter")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("RadRibbonBarPrismModel", "FK_ProfitCenter_MajorProfitCenter", "MajorProfitCenter")]
     [global::System.Xml.Serialization.XmlIgnoreAttribute()]
     [global::System.Xml.Serialization.SoapIgnoreAttribute()]
     public global::RadRibbonBarPrism.Dal.MajorProfitCenter MajorProfitCenter
     {
         get
         {
-            return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::RadRibbonBarPrism.Dal.MajorProfitCenter>("RadRibbonBarPrismModel.FK_ProfitCenter_MajorProfitCenter", "MajorProfitCenter").Value;
+            return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::RadRibbonBarPrism.Dal.MajorProfitCenter>("RadRibbonBarPrismModel.FK_ProfitCenter_MajorProfitCenter", "MajorProfitCenter").Value;
         }
         set
         {
-            ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::RadRibbonBarPrism.Dal.MajorProfitCenter>("RadRibbonBarPrismModel.FK_ProfitCenter_MajorProfitCenter", "MajorProfitCenter").Value = value;
+            ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::RadRibbonBarPrism.Dal.MajorProfitCenter>("RadRibbonBarPrismModel.FK_ProfitCenter_MajorProfitCenter", "MajorProfitCenter").Value = value;
         }
     }
 
@@ -375,17 +379,17 @@ public class ProfitCenter : global::System.Data.Objects.DataClasses.EntityObject
     /// </summary>
     [global::System.Runtime.Serialization.DataMemberAttribute()]
     [global::System.ComponentModel.BrowsableAttribute(false)]
-    public global::System.Data.Objects.DataClasses.EntityReference<global::RadRibbonBarPrism.Dal.MajorProfitCenter> MajorProfitCenterReference
+    public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::RadRibbonBarPrism.Dal.MajorProfitCenter> MajorProfitCenterReference
     {
         get
         {
-            return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::RadRibbonBarPrism.Dal.MajorProfitCenter>("RadRibbonBarPrismModel.FK_ProfitCenter_MajorProfitCenter", "MajorProfitCenter");
+            return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::RadRibbonBarPrism.Dal.MajorProfitCenter>("RadRibbonBarPrismModel.FK_ProfitCenter_MajorProfitCenter", "MajorProfitCenter");
         }
         set
         {
             if ((value != null))
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::RadRibbonBarPrism.Dal.MajorProfitCenter>("RadRibbonBarPrismModel.FK_ProfitCenter_MajorProfitCenter", "MajorProfitCenter", value);
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::RadRibbonBarPrism.Dal.MajorProfitCenter>("RadRibbonBarPrismModel.FK_ProfitCenter_MajorProfitCenter", "MajorProfitCenter", value);
             }
         }
     }
@@ -403,8 +407,8 @@ public class ProfitCenter : global::System.Data.Objects.DataClasses.EntityObject
 /// </summary>
 [global::System.Serializable()]
 [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-[global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="RadRibbonBarPrismModel", Name="TaxProduct")]
-public class TaxProduct : global::System.Data.Objects.DataClasses.EntityObject
+[global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="RadRibbonBarPrismModel", Name="TaxProduct")]
+public class TaxProduct : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
 {
 
     #region Factory Method
@@ -435,7 +439,7 @@ public class TaxProduct : global::System.Data.Objects.DataClasses.EntityObject
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
     [global::System.Runtime.Serialization.DataMemberAttribute()]
     public global::System.Int32 TaxProductId
     {
@@ -459,7 +463,7 @@ public class TaxProduct : global::System.Data.Objects.DataClasses.EntityObject
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Runtime.Serialization.DataMemberAttribute()]
-    [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
     public global::System.String TaxProductName
     {
         get
@@ -478,7 +482,7 @@ public class TaxProduct : global::System.Data.Objects.DataClasses.EntityObject
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
     [global::System.Runtime.Serialization.DataMemberAttribute()]
     public global::System.Boolean IsActive
     {
@@ -498,7 +502,7 @@ public class TaxProduct : global::System.Data.Objects.DataClasses.EntityObject
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
     [global::System.Runtime.Serialization.DataMemberAttribute()]
     public global::System.DateTime ModifiedDate
     {
@@ -519,7 +523,7 @@ public class TaxProduct : global::System.Data.Objects.DataClasses.EntityObject
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Runtime.Serialization.DataMemberAttribute()]
-    [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
     public global::System.String LastChangedBy
     {
         get
@@ -543,20 +547,20 @@ public class TaxProduct : global::System.Data.Objects.DataClasses.EntityObject
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Runtime.Serialization.DataMemberAttribute()]
-    [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("RadRibbonBarPrismModel", "FK_Product_TaxProduct", "Product")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("RadRibbonBarPrismModel", "FK_Product_TaxProduct", "Product")]
     [global::System.Xml.Serialization.XmlIgnoreAttribute()]
     [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-    public global::System.Data.Objects.DataClasses.EntityCollection<global::RadRibbonBarPrism.Dal.Product> Products
+    public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::RadRibbonBarPrism.Dal.Product> Products
     {
         get
         {
-            return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::RadRibbonBarPrism.Dal.Product>("RadRibbonBarPrismModel.FK_Product_TaxProduct", "Product");
+            return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::RadRibbonBarPrism.Dal.Product>("RadRibbonBarPrismModel.FK_Product_TaxProduct", "Product");
         }
         set
         {
             if ((value != null))
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::RadRibbonBarPrism.Dal.Product>("RadRibbonBarPrismModel.FK_Product_TaxProduct", "Product", value);
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::RadRibbonBarPrism.Dal.Product>("RadRibbonBarPrismModel.FK_Product_TaxProduct", "Product", value);
             }
         }
     }

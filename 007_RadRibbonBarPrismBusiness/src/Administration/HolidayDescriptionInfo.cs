@@ -1,6 +1,7 @@
 using Csla;
 using Csla.Serialization;
 using System;
+using RadRibbonBarPrism.Dal;
 
 namespace RadRibbonBarPrism.Business.Administration
 {
@@ -33,6 +34,16 @@ namespace RadRibbonBarPrism.Business.Administration
         public System.Boolean IsActive
         {
             get { return GetProperty(IsActiveProperty); }
+        }
+        #endregion
+
+        #region " Data Access "
+
+        private void Child_Fetch(HolidayDescription data)
+        {
+            LoadProperty(HolidayDescriptionIdProperty, data.HolidayDescriptionId);
+            LoadProperty(HolidayDescriptionNameProperty, data.HolidayDescriptionName);
+            LoadProperty(IsActiveProperty, data.IsActive);
         }
         #endregion
     }

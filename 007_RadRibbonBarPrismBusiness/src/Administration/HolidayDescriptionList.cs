@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using Csla;
 using Csla.Serialization;
+using RadRibbonBarPrism.Dal;
 
 namespace RadRibbonBarPrism.Business.Administration
 {
@@ -40,6 +41,19 @@ namespace RadRibbonBarPrism.Business.Administration
       }
       else
         callback(null, new DataPortalResult<HolidayDescriptionList>(_cache, null, null));
+    }
+
+    #endregion
+
+    #region Data Access
+
+    private void DataPortal_Fetch()
+    {
+      using (var ctx = new RadRibbonBarPrismEntities())
+      {
+        foreach (var data in ctx.HolidayDescriptions)
+          Add(DataPortal.FetchChild<HolidayDescriptionInfo>(data));
+      }
     }
 
     #endregion

@@ -2,6 +2,8 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using Csla;
 using Csla.Serialization;
+using RadRibbonBarPrism.Dal;
+using System.Linq;
 
 namespace RadRibbonBarPrism.Business.Administration
 {
@@ -72,6 +74,22 @@ namespace RadRibbonBarPrism.Business.Administration
       DataPortal<HolidayDetail> dp = new DataPortal<HolidayDetail>();
       dp.FetchCompleted += callback;
       dp.BeginFetch(new SingleCriteria<HolidayDetail, int>(id));
+    }
+
+    private void DataPortal_Fetch(SingleCriteria<HolidayDetail, int> criteria)
+    {
+      using (var ctx = new RadRibbonBarPrismEntities())
+      {
+        Holiday data = ctx.Holidays.Single(h => h.HolidayId == criteria.Value);
+        LoadProperty(HolidayIdProperty, data.HolidayId);
+        LoadProperty(HolidayDateProperty, new SmartDate(data.HolidayDate));
+        LoadProperty(HolidayDescriptionIdProperty, data.HolidayDescriptionId);
+        LoadProperty(IsNYMEXProperty, data.IsNymexHoliday);
+        LoadProperty(IsOPISProperty, data.IsOPISHoliday);
+        LoadProperty(IsBankProperty, data.IsBankHoliday);
+        LoadProperty(ModifiedDateProperty, new SmartDate(data.ModifiedDate));
+        LoadProperty(LastChangedByProperty, data.LastChangedBy);
+      }
     }
   }
 }

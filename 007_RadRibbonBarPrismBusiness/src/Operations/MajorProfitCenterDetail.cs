@@ -2,6 +2,8 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using Csla;
 using Csla.Serialization;
+using RadRibbonBarPrism.Dal;
+using System.Linq;
 
 namespace RadRibbonBarPrism.Business.Operations
 {
@@ -55,6 +57,19 @@ namespace RadRibbonBarPrism.Business.Operations
       DataPortal<MajorProfitCenterDetail> dp = new DataPortal<MajorProfitCenterDetail>();
       dp.FetchCompleted += callback;
       dp.BeginFetch(new SingleCriteria<MajorProfitCenterDetail, int>(id));
+    }
+
+    private void DataPortal_Fetch(SingleCriteria<MajorProfitCenterDetail, int> criteria)
+    {
+      using (var ctx = new RadRibbonBarPrismEntities())
+      {
+        MajorProfitCenter data = ctx.MajorProfitCenters.Single(m => m.MajorProfitCenterId == criteria.Value);
+        LoadProperty(MajorProfitCenterIdProperty, data.MajorProfitCenterId);
+        LoadProperty(MajorProfitCenterNameProperty, data.MajorProfitCenterName);
+        LoadProperty(IsActiveProperty, data.IsActive);
+        LoadProperty(ModifiedDateProperty, new SmartDate(data.ModifiedDate));
+        LoadProperty(LastChangedByProperty, data.LastChangedBy);
+      }
     }
   }
 }
