@@ -1,7 +1,7 @@
 using System.Windows.Controls;
-using Microsoft.Practices.Composite.Presentation.Regions;
+using Microsoft.Practices.Prism.Regions;
 using Microsoft.Practices.Unity;
-using Microsoft.Practices.Composite.Modularity;
+using Microsoft.Practices.Prism.Modularity;
 
 namespace RadRibbonBarPrism
 {

@@ -1,8 +1,7 @@
 using System;
-using Microsoft.Practices.Composite.Modularity;
-using Microsoft.Practices.Composite.Presentation.Commands;
-using Microsoft.Practices.Composite.Regions;
-using Microsoft.Practices.Composite.Logging;
+using Microsoft.Practices.Prism.Modularity;
+using Microsoft.Practices.Prism.Commands;
+using Microsoft.Practices.Prism.Regions;
 using RadRibbonBarPrism.Common;
 using System.Windows;
 

@@ -3,7 +3,7 @@ using System.Windows.Data;
 using Telerik.Windows.Controls;
 
 using RadRibbonBarPrism.Common;
-using Microsoft.Practices.Composite.Presentation.Regions;
+using Microsoft.Practices.Prism.Regions;
 using System.Collections.Generic;
 using System.Linq;
 using System;

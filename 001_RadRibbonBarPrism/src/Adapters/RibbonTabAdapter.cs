@@ -1,8 +1,7 @@
 using System;
 using System.Collections.Specialized;
 using System.Windows.Controls;
-using Microsoft.Practices.Composite.Presentation.Regions;
-using Microsoft.Practices.Composite.Regions;
+using Microsoft.Practices.Prism.Regions;
 using Telerik.Windows.Controls;
 using RadRibbonBarPrism.Common;
 
