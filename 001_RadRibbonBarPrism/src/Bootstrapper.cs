@@ -23,6 +23,7 @@ namespace RadRibbonBarPrism
         {
             typeof(ModuleA.ModuleA),
             typeof(ModuleB.ModuleB),
+            typeof(Administration.Administration),
             typeof(Customer.Customer)
         };
 

@@ -48,6 +48,27 @@ namespace Csla
 
     public static class DataPortal
     {
+        public static void BeginFetch<T>(EventHandler<DataPortalResult<T>> callback)
+        {
+            DataPortal<T> dp = new DataPortal<T>();
+            dp.FetchCompleted += callback;
+            dp.BeginFetch();
+        }
+
+        public static void BeginFetch<T>(object criteria, EventHandler<DataPortalResult<T>> callback)
+        {
+            DataPortal<T> dp = new DataPortal<T>();
+            dp.FetchCompleted += callback;
+            dp.BeginFetch(criteria);
+        }
+
+        public static void BeginCreate<T>(EventHandler<DataPortalResult<T>> callback)
+        {
+            DataPortal<T> dp = new DataPortal<T>();
+            dp.CreateCompleted += callback;
+            dp.BeginCreate();
+        }
+
         /// <summary>
         /// Creates a child object and loads it through its Child_Fetch.
         /// </summary>

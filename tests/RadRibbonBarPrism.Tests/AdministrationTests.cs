@@ -1,33 +1,25 @@
 using System;
 using System.Linq;
-using Csla;
+using RadRibbonBarPrism.Administration.ViewModels;
 using RadRibbonBarPrism.Business.Administration;
-using RadRibbonBarPrism.Dal;
 using Xunit;
+using static RadRibbonBarPrism.Tests.Rows;
 
 namespace RadRibbonBarPrism.Tests
 {
     public class AdministrationTests
     {
-        private static DataPortalResult<T> Call<T>(Action<EventHandler<DataPortalResult<T>>> call)
-        {
-            DataPortalResult<T> result = null;
-            call((o, e) => result = e);
-            Assert.NotNull(result);
-            return result;
-        }
-
         [Fact]
         public void HolidayDescriptionListIsCachedUntilClearCache()
         {
             HolidayDescriptionList.ClearCache();
-            var first = Rows.HolidayDescription();
+            var first = HolidayDescription();
             var list = Call<HolidayDescriptionList>(HolidayDescriptionList.GetHolidayDescriptionList).Object;
             var info = list.Single(i => i.Id == first.HolidayDescriptionId);
             Assert.Equal(first.HolidayDescriptionName, info.Name);
             Assert.True(info.IsActive);
 
-            var second = Rows.HolidayDescription();
+            var second = HolidayDescription();
             Assert.Same(list, Call<HolidayDescriptionList>(HolidayDescriptionList.GetHolidayDescriptionList).Object);
             Assert.DoesNotContain(list, i => i.Id == second.HolidayDescriptionId);
 
@@ -39,10 +31,8 @@ namespace RadRibbonBarPrism.Tests
         [Fact]
         public void HolidayDetailLoadsTheHolidayById()
         {
-            var description = Rows.HolidayDescription();
             var date = new DateTime(2026, 12, 25);
-            var holiday = Rows.Save((c, r) => c.AddToHolidays(r),
-                Holiday.CreateHoliday(0, date, description.HolidayDescriptionId, true, false, true, DateTime.Now, "tests"));
+            var holiday = Holiday(date, HolidayDescription());
 
             var result = Call<HolidayDetail>(cb => HolidayDetail.GetHolidayDetail(holiday.HolidayId, cb));
 
@@ -50,7 +40,7 @@ namespace RadRibbonBarPrism.Tests
             var detail = result.Object;
             Assert.Equal(holiday.HolidayId, detail.Id);
             Assert.Equal(date, DateTime.Parse(detail.HolidayDate));
-            Assert.Equal(description.HolidayDescriptionId, detail.HolidayDescriptionId);
+            Assert.Equal(holiday.HolidayDescriptionId, detail.HolidayDescriptionId);
             Assert.True(detail.IsNYMEX);
             Assert.False(detail.IsOPIS);
             Assert.True(detail.IsBank);
@@ -64,6 +54,54 @@ namespace RadRibbonBarPrism.Tests
 
             Assert.IsType<InvalidOperationException>(result.Error);
             Assert.Null(result.Object);
+        }
+
+        [Fact]
+        public void HolidayScreenListsLoadsCancelsAndAddsNew()
+        {
+            var date = new DateTime(2027, 1, 1);
+            var description = HolidayDescription();
+            var holiday = Holiday(date, description);
+            var list = Call<HolidayList>(HolidayList.GetHolidayList).Object;
+            var info = list.Single(i => i.Id == holiday.HolidayId);
+            Assert.Equal(date, DateTime.Parse(info.HolidayDate));
+            Assert.Equal(description.HolidayDescriptionName, info.Name);
+
+            var viewModel = new HolidayEditViewModel(holiday.HolidayId);
+            Assert.Equal(holiday.HolidayId, viewModel.Model.Id);
+            Assert.Equal(date, viewModel.Model.HolidayDate);
+            Assert.Equal(holiday.HolidayDescriptionId, viewModel.Model.HolidayDescriptionId);
+            Assert.True(viewModel.Model.IsNYMEX);
+
+            viewModel.Model.LastChangedBy = "changed";
+            viewModel.Cancel(null, null);
+            Assert.Equal("tests", viewModel.Model.LastChangedBy);
+
+            viewModel.AddNew(null, null);
+            Assert.Equal(0, viewModel.Model.Id);
+            Assert.Null(viewModel.Model.LastChangedBy);
+        }
+
+        [Fact]
+        public void HolidayDescriptionScreenListsLoadsCancelsAndAddsNew()
+        {
+            HolidayDescriptionList.ClearCache();
+            var description = HolidayDescription();
+            var list = Call<HolidayDescriptionList>(HolidayDescriptionList.GetHolidayDescriptionList).Object;
+            Assert.Contains(list, i => i.Id == description.HolidayDescriptionId);
+
+            var viewModel = new HolidayDescriptionEditViewModel(description.HolidayDescriptionId);
+            Assert.Equal(description.HolidayDescriptionId, viewModel.Model.Id);
+            Assert.Equal(description.HolidayDescriptionName, viewModel.Model.Name);
+            Assert.True(viewModel.Model.IsActive);
+
+            viewModel.Model.Name = "changed";
+            viewModel.Cancel(null, null);
+            Assert.Equal(description.HolidayDescriptionName, viewModel.Model.Name);
+
+            viewModel.AddNew(null, null);
+            Assert.Equal(0, viewModel.Model.Id);
+            Assert.Null(viewModel.Model.Name);
         }
     }
 }

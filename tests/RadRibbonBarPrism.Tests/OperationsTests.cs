@@ -1,4 +1,5 @@
 using System;
+using static RadRibbonBarPrism.Tests.Rows;
 using RadRibbonBarPrism.Business.Operations;
 using RadRibbonBarPrism.Dal;
 using Xunit;
@@ -10,8 +11,8 @@ namespace RadRibbonBarPrism.Tests
         [Fact]
         public void MajorProfitCenterDetailLoadsTheCenterById()
         {
-            var center = Rows.Save((c, r) => c.AddToMajorProfitCenters(r),
-                MajorProfitCenter.CreateMajorProfitCenter(0, Rows.NewName(), true, new DateTime(2026, 1, 2), "tests"));
+            var center = Save((c, r) => c.AddToMajorProfitCenters(r),
+                MajorProfitCenter.CreateMajorProfitCenter(0, NewName(), true, new DateTime(2026, 1, 2), "tests"));
 
             MajorProfitCenterDetail detail = null;
             MajorProfitCenterDetail.GetMajorProfitCenterDetail(center.MajorProfitCenterId, (o, e) => detail = e.Object);

@@ -1,10 +1,13 @@
 using System;
+using Csla;
 using RadRibbonBarPrism.Dal;
+using Xunit;
 
 namespace RadRibbonBarPrism.Tests
 {
     /// <summary>
-    /// Makes the rows a test reads, through the Dal, each with a name of its own.
+    /// Makes the rows a test reads, through the Dal, each with a name of its own; and waits for the
+    /// data portal's result.
     /// </summary>
     internal static class Rows
     {
@@ -23,10 +26,24 @@ namespace RadRibbonBarPrism.Tests
             return row;
         }
 
+        public static DataPortalResult<T> Call<T>(Action<EventHandler<DataPortalResult<T>>> call)
+        {
+            DataPortalResult<T> result = null;
+            call((o, e) => result = e);
+            Assert.NotNull(result);
+            return result;
+        }
+
         public static HolidayDescription HolidayDescription()
         {
             return Save((c, r) => c.AddToHolidayDescriptions(r),
                 Dal.HolidayDescription.CreateHolidayDescription(0, NewName(), true, DateTime.Now, "tests"));
+        }
+
+        public static Holiday Holiday(DateTime date, HolidayDescription description)
+        {
+            return Save((c, r) => c.AddToHolidays(r),
+                Dal.Holiday.CreateHoliday(0, date, description.HolidayDescriptionId, true, false, true, DateTime.Now, "tests"));
         }
     }
 }

@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using Csla;
 using Csla.Serialization;
+using RadRibbonBarPrism.Dal;
 
 namespace RadRibbonBarPrism.Business.Administration
 {
@@ -34,6 +35,17 @@ namespace RadRibbonBarPrism.Business.Administration
     public string Name
     {
       get { return GetProperty(HolidayNameProperty); }
+    }
+
+    #endregion
+
+    #region Data Access
+
+    private void Child_Fetch(Holiday data)
+    {
+      LoadProperty(HolidayIdProperty, data.HolidayId);
+      LoadProperty(HolidayDateProperty, data.HolidayDate.ToShortDateString());
+      LoadProperty(HolidayNameProperty, data.HolidayDescription.HolidayDescriptionName);
     }
 
     #endregion

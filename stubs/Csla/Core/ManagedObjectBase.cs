@@ -1,7 +1,6 @@
 // Stand-in for CSLA (not served): the property storage that ReadOnlyBase and BusinessBase share.
 using System;
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.Linq.Expressions;
 
 namespace Csla.Core
@@ -10,12 +9,9 @@ namespace Csla.Core
     /// Keeps the values of the properties that T registers; a property never set gives default(P).
     /// </summary>
     [Serializable]
-    public abstract class ManagedObjectBase<T> : INotifyPropertyChanged
+    public abstract class ManagedObjectBase<T>
     {
         private readonly Dictionary<string, object> values = new Dictionary<string, object>();
-
-        [field: NonSerialized]
-        public event PropertyChangedEventHandler PropertyChanged;
 
         /// <summary>
         /// Registers the property that the lambda names, such as c => c.Name.
@@ -51,13 +47,6 @@ namespace Csla.Core
         protected void LoadProperty<P>(PropertyInfo<P> propertyInfo, P newValue)
         {
             values[propertyInfo.Name] = newValue;
-        }
-
-        protected void OnPropertyChanged(string propertyName)
-        {
-            PropertyChangedEventHandler handler = PropertyChanged;
-            if (handler != null)
-                handler(this, new PropertyChangedEventArgs(propertyName));
         }
     }
 }
