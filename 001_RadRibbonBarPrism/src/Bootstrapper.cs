@@ -24,6 +24,7 @@ namespace RadRibbonBarPrism
             typeof(ModuleA.ModuleA),
             typeof(ModuleB.ModuleB),
             typeof(Administration.Administration),
+            typeof(Operations.Operations),
             typeof(Customer.Customer)
         };
 

@@ -40,6 +40,34 @@ namespace RadRibbonBarPrism.Tests
                 Dal.HolidayDescription.CreateHolidayDescription(0, NewName(), true, DateTime.Now, "tests"));
         }
 
+        public static ProductType ProductType()
+        {
+            return Save((c, r) => c.AddToProductTypes(r), Dal.ProductType.CreateProductType(0, NewName(), true, DateTime.Now, "tests"));
+        }
+
+        public static TaxProduct TaxProduct()
+        {
+            return Save((c, r) => c.AddToTaxProducts(r), Dal.TaxProduct.CreateTaxProduct(0, NewName(), true, DateTime.Now, "tests"));
+        }
+
+        public static Product Product(ProductType type, TaxProduct tax)
+        {
+            return Save((c, r) => c.AddToProducts(r),
+                Dal.Product.CreateProduct(0, NewName(), type.ProductTypeId, tax.TaxProductId, true, DateTime.Now, "tests"));
+        }
+
+        public static MajorProfitCenter MajorProfitCenter()
+        {
+            return Save((c, r) => c.AddToMajorProfitCenters(r),
+                Dal.MajorProfitCenter.CreateMajorProfitCenter(0, NewName(), true, new DateTime(2026, 1, 2), "tests"));
+        }
+
+        public static ProfitCenter ProfitCenter(MajorProfitCenter major)
+        {
+            return Save((c, r) => c.AddToProfitCenters(r),
+                Dal.ProfitCenter.CreateProfitCenter(0, NewName(), major.MajorProfitCenterId, true, DateTime.Now, "tests"));
+        }
+
         public static Holiday Holiday(DateTime date, HolidayDescription description)
         {
             return Save((c, r) => c.AddToHolidays(r),

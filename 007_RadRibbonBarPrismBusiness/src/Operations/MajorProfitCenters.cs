@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using Csla;
 using Csla.Serialization;
+using RadRibbonBarPrism.Dal;
 
 namespace RadRibbonBarPrism.Business.Operations
 {
@@ -48,6 +49,13 @@ namespace RadRibbonBarPrism.Business.Operations
     public bool IsActive
     {
       get { return GetProperty(IsActiveProperty); }
+    }
+
+    private void Child_Fetch(ProfitCenter data)
+    {
+      LoadProperty(IdProperty, data.ProfitCenterId);
+      LoadProperty(NameProperty, data.ProfitCenterName);
+      LoadProperty(IsActiveProperty, data.IsActive);
     }
 
     #endregion

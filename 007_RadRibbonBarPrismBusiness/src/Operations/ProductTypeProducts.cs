@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using Csla;
 using Csla.Serialization;
+using RadRibbonBarPrism.Dal;
 
 namespace RadRibbonBarPrism.Business.Operations
 {
@@ -47,6 +48,13 @@ namespace RadRibbonBarPrism.Business.Operations
     public bool IsActive
     {
       get { return GetProperty(IsActiveProperty); }
+    }
+
+    private void Child_Fetch(Product data)
+    {
+      LoadProperty(IdProperty, data.ProductId);
+      LoadProperty(NameProperty, data.ProductName);
+      LoadProperty(IsActiveProperty, data.IsActive);
     }
 
     #endregion

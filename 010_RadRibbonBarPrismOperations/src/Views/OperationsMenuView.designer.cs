@@ -5,15 +5,12 @@ namespace RadRibbonBarPrism.Operations.Views
     using System.Windows.Automation;
     using System.Windows.Automation.Peers;
     using System.Windows.Automation.Provider;
-    using System.Windows.Browser;
     using System.Windows.Controls;
     using System.Windows.Controls.Primitives;
     using System.Windows.Ink;
     using System.Windows.Interop;
     using System.Windows.Markup;
     using System.Windows.Media.Animation;
-    using Telerik.Windows;
-    using Telerik.Windows.Automation.Peers;
     using Telerik.Windows.Controls;
     
     

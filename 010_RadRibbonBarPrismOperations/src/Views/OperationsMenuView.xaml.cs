@@ -1,6 +1,5 @@
 using Csla;
 using Csla.Xaml;
-using RadRibbonBarPrism.Infrastructure.Events;
 using RadRibbonBarPrism.Operations.ViewModels;
 using Telerik.Windows.Controls;
 

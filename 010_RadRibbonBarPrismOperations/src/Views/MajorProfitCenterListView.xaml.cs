@@ -1,0 +1,25 @@
+using System.Windows.Controls;
+using RadRibbonBarPrism.Business.Operations;
+using RadRibbonBarPrism.Operations.ViewModels;
+
+namespace RadRibbonBarPrism.Operations.Views
+{
+    /// <summary>
+    /// Lists the major profit centers; the chosen one is edited beside the list.
+    /// </summary>
+    public partial class MajorProfitCenterListView : UserControl
+    {
+        public MajorProfitCenterListView()
+        {
+            InitializeComponent();
+            MajorProfitCenterList.GetMajorProfitCenterList((o, e) => majorProfitCenterList.ItemsSource = e.Object);
+        }
+
+        private void MajorProfitCenterList_SelectionChanged(object sender, SelectionChangedEventArgs e)
+        {
+            var info = majorProfitCenterList.SelectedItem as MajorProfitCenterInfo;
+            if (info != null)
+                editPanel.DataContext = new MajorProfitCenterEditViewModel(info.Id);
+        }
+    }
+}

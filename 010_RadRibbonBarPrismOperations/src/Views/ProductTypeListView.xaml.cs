@@ -1,0 +1,25 @@
+using System.Windows.Controls;
+using RadRibbonBarPrism.Business.Operations;
+using RadRibbonBarPrism.Operations.ViewModels;
+
+namespace RadRibbonBarPrism.Operations.Views
+{
+    /// <summary>
+    /// Lists the product types; the chosen one is edited beside the list.
+    /// </summary>
+    public partial class ProductTypeListView : UserControl
+    {
+        public ProductTypeListView()
+        {
+            InitializeComponent();
+            ProductTypeList.GetProductTypeList((o, e) => productTypeList.ItemsSource = e.Object);
+        }
+
+        private void ProductTypeList_SelectionChanged(object sender, SelectionChangedEventArgs e)
+        {
+            var info = productTypeList.SelectedItem as ProductTypeInfo;
+            if (info != null)
+                editPanel.DataContext = new ProductTypeEditViewModel(info.Id);
+        }
+    }
+}

@@ -1,0 +1,25 @@
+using System.Windows.Controls;
+using RadRibbonBarPrism.Business.Operations;
+using RadRibbonBarPrism.Operations.ViewModels;
+
+namespace RadRibbonBarPrism.Operations.Views
+{
+    /// <summary>
+    /// Lists the profit centers; the chosen one is edited beside the list.
+    /// </summary>
+    public partial class ProfitCenterListView : UserControl
+    {
+        public ProfitCenterListView()
+        {
+            InitializeComponent();
+            ProfitCenterList.GetProfitCenterList((o, e) => profitCenterList.ItemsSource = e.Object);
+        }
+
+        private void ProfitCenterList_SelectionChanged(object sender, SelectionChangedEventArgs e)
+        {
+            var info = profitCenterList.SelectedItem as ProfitCenterInfo;
+            if (info != null)
+                editPanel.DataContext = new ProfitCenterEditViewModel(info.Id);
+        }
+    }
+}

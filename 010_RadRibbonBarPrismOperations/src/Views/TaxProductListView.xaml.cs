@@ -1,0 +1,25 @@
+using System.Windows.Controls;
+using RadRibbonBarPrism.Business.Operations;
+using RadRibbonBarPrism.Operations.ViewModels;
+
+namespace RadRibbonBarPrism.Operations.Views
+{
+    /// <summary>
+    /// Lists the tax products; the chosen one is edited beside the list.
+    /// </summary>
+    public partial class TaxProductListView : UserControl
+    {
+        public TaxProductListView()
+        {
+            InitializeComponent();
+            TaxProductList.GetTaxProductList((o, e) => taxProductList.ItemsSource = e.Object);
+        }
+
+        private void TaxProductList_SelectionChanged(object sender, SelectionChangedEventArgs e)
+        {
+            var info = taxProductList.SelectedItem as TaxProductInfo;
+            if (info != null)
+                editPanel.DataContext = new TaxProductEditViewModel(info.Id);
+        }
+    }
+}
