@@ -16,19 +16,9 @@ namespace Csla
             this.date = date;
         }
 
-        public bool IsEmpty
-        {
-            get { return !date.HasValue; }
-        }
-
-        public DateTime Date
-        {
-            get { return date.GetValueOrDefault(); }
-        }
-
         public override string ToString()
         {
-            return IsEmpty ? string.Empty : date.Value.ToShortDateString();
+            return date.HasValue ? date.Value.ToShortDateString() : string.Empty;
         }
 
         public static explicit operator string(SmartDate value)

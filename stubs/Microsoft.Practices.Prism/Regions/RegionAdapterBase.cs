@@ -26,10 +26,7 @@ namespace Microsoft.Practices.Prism.Regions
     {
         protected RegionAdapterBase(IRegionBehaviorFactory regionBehaviorFactory)
         {
-            RegionBehaviorFactory = regionBehaviorFactory;
         }
-
-        public IRegionBehaviorFactory RegionBehaviorFactory { get; set; }
 
         public IRegion Initialize(object regionTarget, string regionName)
         {

@@ -34,11 +34,6 @@ namespace Microsoft.Practices.Prism.Regions
             regionTarget.SetValue(RegionNameProperty, regionName);
         }
 
-        public static string GetRegionName(DependencyObject regionTarget)
-        {
-            return (string)regionTarget.GetValue(RegionNameProperty);
-        }
-
         public IRegionManager AddToRegion(string regionName, object view)
         {
             Regions[regionName].Add(view, null);
