@@ -10,38 +10,8 @@ namespace RadRibbonBarPrism.Business.Administration
   /// Editable holiday description: the name that holidays refer to.
   /// </summary>
   [Serializable]
-  public class HolidayDescriptionEdit : BusinessBase<HolidayDescriptionEdit>
+  public class HolidayDescriptionEdit : NamedRecordEdit<HolidayDescriptionEdit>
   {
-    public static readonly PropertyInfo<int> IdProperty = RegisterProperty<int>(c => c.Id);
-    public int Id
-    {
-      get { return GetProperty(IdProperty); }
-    }
-    public static readonly PropertyInfo<string> NameProperty = RegisterProperty<string>(c => c.Name);
-    public string Name
-    {
-      get { return GetProperty(NameProperty); }
-      set { SetProperty(NameProperty, value); }
-    }
-    public static readonly PropertyInfo<bool> IsActiveProperty = RegisterProperty<bool>(c => c.IsActive);
-    public bool IsActive
-    {
-      get { return GetProperty(IsActiveProperty); }
-      set { SetProperty(IsActiveProperty, value); }
-    }
-    public static readonly PropertyInfo<DateTime> ModifiedDateProperty = RegisterProperty<DateTime>(c => c.ModifiedDate);
-    public DateTime ModifiedDate
-    {
-      get { return GetProperty(ModifiedDateProperty); }
-      set { SetProperty(ModifiedDateProperty, value); }
-    }
-    public static readonly PropertyInfo<string> LastChangedByProperty = RegisterProperty<string>(c => c.LastChangedBy);
-    public string LastChangedBy
-    {
-      get { return GetProperty(LastChangedByProperty); }
-      set { SetProperty(LastChangedByProperty, value); }
-    }
-
     public static void GetHolidayDescriptionEdit(int id, EventHandler<DataPortalResult<HolidayDescriptionEdit>> callback)
     {
       DataPortal.BeginFetch(new SingleCriteria<HolidayDescriptionEdit, int>(id), callback);
@@ -64,11 +34,7 @@ namespace RadRibbonBarPrism.Business.Administration
       using (var ctx = new RadRibbonBarPrismEntities())
       {
         HolidayDescription data = ctx.HolidayDescriptions.Single(d => d.HolidayDescriptionId == criteria.Value);
-        LoadProperty(IdProperty, data.HolidayDescriptionId);
-        LoadProperty(NameProperty, data.HolidayDescriptionName);
-        LoadProperty(IsActiveProperty, data.IsActive);
-        LoadProperty(ModifiedDateProperty, data.ModifiedDate);
-        LoadProperty(LastChangedByProperty, data.LastChangedBy);
+        LoadRecord(data.HolidayDescriptionId, data.HolidayDescriptionName, data.IsActive, data.ModifiedDate, data.LastChangedBy);
       }
     }
   }

@@ -10,37 +10,8 @@ namespace RadRibbonBarPrism.Business.Operations
   /// Editable major profit center, with the profit centers under it.
   /// </summary>
   [Serializable]
-  public class MajorProfitCenterEdit : BusinessBase<MajorProfitCenterEdit>
+  public class MajorProfitCenterEdit : NamedRecordEdit<MajorProfitCenterEdit>
   {
-    public static readonly PropertyInfo<int> IdProperty = RegisterProperty<int>(c => c.Id);
-    public int Id
-    {
-      get { return GetProperty(IdProperty); }
-    }
-    public static readonly PropertyInfo<string> NameProperty = RegisterProperty<string>(c => c.Name);
-    public string Name
-    {
-      get { return GetProperty(NameProperty); }
-      set { SetProperty(NameProperty, value); }
-    }
-    public static readonly PropertyInfo<bool> IsActiveProperty = RegisterProperty<bool>(c => c.IsActive);
-    public bool IsActive
-    {
-      get { return GetProperty(IsActiveProperty); }
-      set { SetProperty(IsActiveProperty, value); }
-    }
-    public static readonly PropertyInfo<DateTime> ModifiedDateProperty = RegisterProperty<DateTime>(c => c.ModifiedDate);
-    public DateTime ModifiedDate
-    {
-      get { return GetProperty(ModifiedDateProperty); }
-      set { SetProperty(ModifiedDateProperty, value); }
-    }
-    public static readonly PropertyInfo<string> LastChangedByProperty = RegisterProperty<string>(c => c.LastChangedBy);
-    public string LastChangedBy
-    {
-      get { return GetProperty(LastChangedByProperty); }
-      set { SetProperty(LastChangedByProperty, value); }
-    }
     public static readonly PropertyInfo<MajorProfitCenterProfitCenters> ProfitCentersProperty = RegisterProperty<MajorProfitCenterProfitCenters>(c => c.ProfitCenters);
     public MajorProfitCenterProfitCenters ProfitCenters
     {
@@ -70,11 +41,7 @@ namespace RadRibbonBarPrism.Business.Operations
       using (var ctx = new RadRibbonBarPrismEntities())
       {
         MajorProfitCenter data = ctx.MajorProfitCenters.Single(d => d.MajorProfitCenterId == criteria.Value);
-        LoadProperty(IdProperty, data.MajorProfitCenterId);
-        LoadProperty(NameProperty, data.MajorProfitCenterName);
-        LoadProperty(IsActiveProperty, data.IsActive);
-        LoadProperty(ModifiedDateProperty, data.ModifiedDate);
-        LoadProperty(LastChangedByProperty, data.LastChangedBy);
+        LoadRecord(data.MajorProfitCenterId, data.MajorProfitCenterName, data.IsActive, data.ModifiedDate, data.LastChangedBy);
         var profitCenters = new MajorProfitCenterProfitCenters();
         foreach (var child in data.ProfitCenters)
           profitCenters.Add(DataPortal.FetchChild<MajorProfitCenterProfitCenterInfo>(child));

@@ -10,19 +10,8 @@ namespace RadRibbonBarPrism.Business.Operations
   /// Editable product: its name, its product type and tax product, and whether it is active.
   /// </summary>
   [Serializable]
-  public class ProductEdit : BusinessBase<ProductEdit>
+  public class ProductEdit : NamedRecordEdit<ProductEdit>
   {
-    public static readonly PropertyInfo<int> IdProperty = RegisterProperty<int>(c => c.Id);
-    public int Id
-    {
-      get { return GetProperty(IdProperty); }
-    }
-    public static readonly PropertyInfo<string> NameProperty = RegisterProperty<string>(c => c.Name);
-    public string Name
-    {
-      get { return GetProperty(NameProperty); }
-      set { SetProperty(NameProperty, value); }
-    }
     public static readonly PropertyInfo<int> ProductTypeIdProperty = RegisterProperty<int>(c => c.ProductTypeId);
     public int ProductTypeId
     {
@@ -34,24 +23,6 @@ namespace RadRibbonBarPrism.Business.Operations
     {
       get { return GetProperty(TaxProductIdProperty); }
       set { SetProperty(TaxProductIdProperty, value); }
-    }
-    public static readonly PropertyInfo<bool> IsActiveProperty = RegisterProperty<bool>(c => c.IsActive);
-    public bool IsActive
-    {
-      get { return GetProperty(IsActiveProperty); }
-      set { SetProperty(IsActiveProperty, value); }
-    }
-    public static readonly PropertyInfo<DateTime> ModifiedDateProperty = RegisterProperty<DateTime>(c => c.ModifiedDate);
-    public DateTime ModifiedDate
-    {
-      get { return GetProperty(ModifiedDateProperty); }
-      set { SetProperty(ModifiedDateProperty, value); }
-    }
-    public static readonly PropertyInfo<string> LastChangedByProperty = RegisterProperty<string>(c => c.LastChangedBy);
-    public string LastChangedBy
-    {
-      get { return GetProperty(LastChangedByProperty); }
-      set { SetProperty(LastChangedByProperty, value); }
     }
 
     public static void GetProductEdit(int id, EventHandler<DataPortalResult<ProductEdit>> callback)
@@ -76,13 +47,9 @@ namespace RadRibbonBarPrism.Business.Operations
       using (var ctx = new RadRibbonBarPrismEntities())
       {
         Product data = ctx.Products.Single(d => d.ProductId == criteria.Value);
-        LoadProperty(IdProperty, data.ProductId);
-        LoadProperty(NameProperty, data.ProductName);
+        LoadRecord(data.ProductId, data.ProductName, data.IsActive, data.ModifiedDate, data.LastChangedBy);
         LoadProperty(ProductTypeIdProperty, data.ProductTypeId);
         LoadProperty(TaxProductIdProperty, data.TaxProductId);
-        LoadProperty(IsActiveProperty, data.IsActive);
-        LoadProperty(ModifiedDateProperty, data.ModifiedDate);
-        LoadProperty(LastChangedByProperty, data.LastChangedBy);
       }
     }
   }

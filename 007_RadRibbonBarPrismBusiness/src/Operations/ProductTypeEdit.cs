@@ -10,37 +10,8 @@ namespace RadRibbonBarPrism.Business.Operations
   /// Editable product type, with the products of that type.
   /// </summary>
   [Serializable]
-  public class ProductTypeEdit : BusinessBase<ProductTypeEdit>
+  public class ProductTypeEdit : NamedRecordEdit<ProductTypeEdit>
   {
-    public static readonly PropertyInfo<int> IdProperty = RegisterProperty<int>(c => c.Id);
-    public int Id
-    {
-      get { return GetProperty(IdProperty); }
-    }
-    public static readonly PropertyInfo<string> NameProperty = RegisterProperty<string>(c => c.Name);
-    public string Name
-    {
-      get { return GetProperty(NameProperty); }
-      set { SetProperty(NameProperty, value); }
-    }
-    public static readonly PropertyInfo<bool> IsActiveProperty = RegisterProperty<bool>(c => c.IsActive);
-    public bool IsActive
-    {
-      get { return GetProperty(IsActiveProperty); }
-      set { SetProperty(IsActiveProperty, value); }
-    }
-    public static readonly PropertyInfo<DateTime> ModifiedDateProperty = RegisterProperty<DateTime>(c => c.ModifiedDate);
-    public DateTime ModifiedDate
-    {
-      get { return GetProperty(ModifiedDateProperty); }
-      set { SetProperty(ModifiedDateProperty, value); }
-    }
-    public static readonly PropertyInfo<string> LastChangedByProperty = RegisterProperty<string>(c => c.LastChangedBy);
-    public string LastChangedBy
-    {
-      get { return GetProperty(LastChangedByProperty); }
-      set { SetProperty(LastChangedByProperty, value); }
-    }
     public static readonly PropertyInfo<ProductTypeProducts> ProductsProperty = RegisterProperty<ProductTypeProducts>(c => c.Products);
     public ProductTypeProducts Products
     {
@@ -70,11 +41,7 @@ namespace RadRibbonBarPrism.Business.Operations
       using (var ctx = new RadRibbonBarPrismEntities())
       {
         ProductType data = ctx.ProductTypes.Single(d => d.ProductTypeId == criteria.Value);
-        LoadProperty(IdProperty, data.ProductTypeId);
-        LoadProperty(NameProperty, data.ProductTypeName);
-        LoadProperty(IsActiveProperty, data.IsActive);
-        LoadProperty(ModifiedDateProperty, data.ModifiedDate);
-        LoadProperty(LastChangedByProperty, data.LastChangedBy);
+        LoadRecord(data.ProductTypeId, data.ProductTypeName, data.IsActive, data.ModifiedDate, data.LastChangedBy);
         var products = new ProductTypeProducts();
         foreach (var child in data.Products)
           products.Add(DataPortal.FetchChild<ProductTypeProductInfo>(child));

@@ -9,20 +9,11 @@ namespace RadRibbonBarPrism.Business.Operations
   /// Read-only list of the product types.
   /// </summary>
   [Serializable]
-  public class ProductTypeList : ReadOnlyListBase<ProductTypeList, ProductTypeInfo>
+  public class ProductTypeList : NamedRecordList<ProductTypeList, ProductTypeInfo, ProductType>
   {
     public static void GetProductTypeList(EventHandler<DataPortalResult<ProductTypeList>> callback)
     {
       DataPortal.BeginFetch(callback);
-    }
-
-    private void DataPortal_Fetch()
-    {
-      using (var ctx = new RadRibbonBarPrismEntities())
-      {
-        foreach (var data in ctx.ProductTypes)
-          Add(DataPortal.FetchChild<ProductTypeInfo>(data));
-      }
     }
   }
 
@@ -30,31 +21,11 @@ namespace RadRibbonBarPrism.Business.Operations
   /// One product type row with its id, its name and whether it is active.
   /// </summary>
   [Serializable]
-  public class ProductTypeInfo : ReadOnlyBase<ProductTypeInfo>
+  public class ProductTypeInfo : NamedRecordInfo<ProductTypeInfo>
   {
-    public static PropertyInfo<int> IdProperty = RegisterProperty<int>(c => c.Id);
-    public int Id
-    {
-      get { return GetProperty(IdProperty); }
-    }
-
-    public static PropertyInfo<string> NameProperty = RegisterProperty<string>(c => c.Name);
-    public string Name
-    {
-      get { return GetProperty(NameProperty); }
-    }
-
-    public static PropertyInfo<bool> IsActiveProperty = RegisterProperty<bool>(c => c.IsActive);
-    public bool IsActive
-    {
-      get { return GetProperty(IsActiveProperty); }
-    }
-
     private void Child_Fetch(ProductType data)
     {
-      LoadProperty(IdProperty, data.ProductTypeId);
-      LoadProperty(NameProperty, data.ProductTypeName);
-      LoadProperty(IsActiveProperty, data.IsActive);
+      LoadRecord(data.ProductTypeId, data.ProductTypeName, data.IsActive);
     }
   }
 }

@@ -10,37 +10,8 @@ namespace RadRibbonBarPrism.Business.Operations
   /// Editable tax product, with the products taxed under it.
   /// </summary>
   [Serializable]
-  public class TaxProductEdit : BusinessBase<TaxProductEdit>
+  public class TaxProductEdit : NamedRecordEdit<TaxProductEdit>
   {
-    public static readonly PropertyInfo<int> IdProperty = RegisterProperty<int>(c => c.Id);
-    public int Id
-    {
-      get { return GetProperty(IdProperty); }
-    }
-    public static readonly PropertyInfo<string> NameProperty = RegisterProperty<string>(c => c.Name);
-    public string Name
-    {
-      get { return GetProperty(NameProperty); }
-      set { SetProperty(NameProperty, value); }
-    }
-    public static readonly PropertyInfo<bool> IsActiveProperty = RegisterProperty<bool>(c => c.IsActive);
-    public bool IsActive
-    {
-      get { return GetProperty(IsActiveProperty); }
-      set { SetProperty(IsActiveProperty, value); }
-    }
-    public static readonly PropertyInfo<DateTime> ModifiedDateProperty = RegisterProperty<DateTime>(c => c.ModifiedDate);
-    public DateTime ModifiedDate
-    {
-      get { return GetProperty(ModifiedDateProperty); }
-      set { SetProperty(ModifiedDateProperty, value); }
-    }
-    public static readonly PropertyInfo<string> LastChangedByProperty = RegisterProperty<string>(c => c.LastChangedBy);
-    public string LastChangedBy
-    {
-      get { return GetProperty(LastChangedByProperty); }
-      set { SetProperty(LastChangedByProperty, value); }
-    }
     public static readonly PropertyInfo<TaxProductProducts> ProductsProperty = RegisterProperty<TaxProductProducts>(c => c.Products);
     public TaxProductProducts Products
     {
@@ -70,11 +41,7 @@ namespace RadRibbonBarPrism.Business.Operations
       using (var ctx = new RadRibbonBarPrismEntities())
       {
         TaxProduct data = ctx.TaxProducts.Single(d => d.TaxProductId == criteria.Value);
-        LoadProperty(IdProperty, data.TaxProductId);
-        LoadProperty(NameProperty, data.TaxProductName);
-        LoadProperty(IsActiveProperty, data.IsActive);
-        LoadProperty(ModifiedDateProperty, data.ModifiedDate);
-        LoadProperty(LastChangedByProperty, data.LastChangedBy);
+        LoadRecord(data.TaxProductId, data.TaxProductName, data.IsActive, data.ModifiedDate, data.LastChangedBy);
         var products = new TaxProductProducts();
         foreach (var child in data.Products)
           products.Add(DataPortal.FetchChild<TaxProductProductInfo>(child));
