@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using Csla;
 using Csla.Serialization;
 
@@ -49,6 +50,15 @@ namespace RadRibbonBarPrism.Business
       LoadProperty(IsActiveProperty, isActive);
       LoadProperty(ModifiedDateProperty, modifiedDate);
       LoadProperty(LastChangedByProperty, lastChangedBy);
+    }
+
+    protected void LoadChildren<L, C>(PropertyInfo<L> property, IEnumerable rows)
+      where L : ReadOnlyListBase<L, C>, new()
+    {
+      var children = new L();
+      foreach (var row in rows)
+        children.Add(DataPortal.FetchChild<C>(row));
+      LoadProperty(property, children);
     }
   }
 }

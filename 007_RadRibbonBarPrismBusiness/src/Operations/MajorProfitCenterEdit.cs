@@ -42,10 +42,7 @@ namespace RadRibbonBarPrism.Business.Operations
       {
         MajorProfitCenter data = ctx.MajorProfitCenters.Single(d => d.MajorProfitCenterId == criteria.Value);
         LoadRecord(data.MajorProfitCenterId, data.MajorProfitCenterName, data.IsActive, data.ModifiedDate, data.LastChangedBy);
-        var profitCenters = new MajorProfitCenterProfitCenters();
-        foreach (var child in data.ProfitCenters)
-          profitCenters.Add(DataPortal.FetchChild<MajorProfitCenterProfitCenterInfo>(child));
-        LoadProperty(ProfitCentersProperty, profitCenters);
+        LoadChildren<MajorProfitCenterProfitCenters, MajorProfitCenterProfitCenterInfo>(ProfitCentersProperty, data.ProfitCenters);
       }
     }
   }

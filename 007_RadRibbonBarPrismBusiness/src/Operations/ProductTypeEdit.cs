@@ -42,10 +42,7 @@ namespace RadRibbonBarPrism.Business.Operations
       {
         ProductType data = ctx.ProductTypes.Single(d => d.ProductTypeId == criteria.Value);
         LoadRecord(data.ProductTypeId, data.ProductTypeName, data.IsActive, data.ModifiedDate, data.LastChangedBy);
-        var products = new ProductTypeProducts();
-        foreach (var child in data.Products)
-          products.Add(DataPortal.FetchChild<ProductTypeProductInfo>(child));
-        LoadProperty(ProductsProperty, products);
+        LoadChildren<ProductTypeProducts, ProductTypeProductInfo>(ProductsProperty, data.Products);
       }
     }
   }

@@ -42,10 +42,7 @@ namespace RadRibbonBarPrism.Business.Operations
       {
         TaxProduct data = ctx.TaxProducts.Single(d => d.TaxProductId == criteria.Value);
         LoadRecord(data.TaxProductId, data.TaxProductName, data.IsActive, data.ModifiedDate, data.LastChangedBy);
-        var products = new TaxProductProducts();
-        foreach (var child in data.Products)
-          products.Add(DataPortal.FetchChild<TaxProductProductInfo>(child));
-        LoadProperty(ProductsProperty, products);
+        LoadChildren<TaxProductProducts, TaxProductProductInfo>(ProductsProperty, data.Products);
       }
     }
   }
