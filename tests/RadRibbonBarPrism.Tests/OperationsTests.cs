@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using Csla.Xaml;
+using RadRibbonBarPrism.Business;
 using RadRibbonBarPrism.Business.Operations;
 using RadRibbonBarPrism.Operations.ViewModels;
 using Xunit;
@@ -14,19 +15,19 @@ namespace RadRibbonBarPrism.Tests
         /// The edit view model holds the record; Cancel after a change brings back the stored name;
         /// AddNew gives a new, empty record.
         /// </summary>
-        private static void AssertEditCancelAddNew<T>(ViewModel<T> viewModel, int id, string name,
-            Func<T, int> getId, Func<T, string> getName, Action<T, string> setName)
+        private static void AssertEditCancelAddNew<T>(ViewModel<T> viewModel, int id, string name)
+            where T : NamedRecordEdit<T>
         {
-            Assert.Equal(id, getId(viewModel.Model));
-            Assert.Equal(name, getName(viewModel.Model));
+            Assert.Equal(id, viewModel.Model.Id);
+            Assert.Equal(name, viewModel.Model.Name);
 
-            setName(viewModel.Model, "changed");
+            viewModel.Model.Name = "changed";
             viewModel.Cancel(null, null);
-            Assert.Equal(name, getName(viewModel.Model));
+            Assert.Equal(name, viewModel.Model.Name);
 
             viewModel.AddNew(null, null);
-            Assert.Equal(0, getId(viewModel.Model));
-            Assert.Null(getName(viewModel.Model));
+            Assert.Equal(0, viewModel.Model.Id);
+            Assert.Null(viewModel.Model.Name);
         }
 
         [Fact]
@@ -56,7 +57,7 @@ namespace RadRibbonBarPrism.Tests
             var viewModel = new ProductEditViewModel(product.ProductId);
             Assert.Equal(type.ProductTypeId, viewModel.Model.ProductTypeId);
             Assert.Equal(tax.TaxProductId, viewModel.Model.TaxProductId);
-            AssertEditCancelAddNew(viewModel, product.ProductId, product.ProductName, m => m.Id, m => m.Name, (m, v) => m.Name = v);
+            AssertEditCancelAddNew(viewModel, product.ProductId, product.ProductName);
         }
 
         [Fact]
@@ -71,7 +72,7 @@ namespace RadRibbonBarPrism.Tests
 
             var viewModel = new ProductTypeEditViewModel(type.ProductTypeId);
             Assert.Equal(new[] { product.ProductId }, viewModel.Model.Products.Select(p => p.Id));
-            AssertEditCancelAddNew(viewModel, type.ProductTypeId, type.ProductTypeName, m => m.Id, m => m.Name, (m, v) => m.Name = v);
+            AssertEditCancelAddNew(viewModel, type.ProductTypeId, type.ProductTypeName);
             Assert.Empty(viewModel.Model.Products);
         }
 
@@ -87,7 +88,7 @@ namespace RadRibbonBarPrism.Tests
 
             var viewModel = new TaxProductEditViewModel(tax.TaxProductId);
             Assert.Equal(new[] { product.ProductName }, viewModel.Model.Products.Select(p => p.Name));
-            AssertEditCancelAddNew(viewModel, tax.TaxProductId, tax.TaxProductName, m => m.Id, m => m.Name, (m, v) => m.Name = v);
+            AssertEditCancelAddNew(viewModel, tax.TaxProductId, tax.TaxProductName);
             Assert.Empty(viewModel.Model.Products);
         }
 
@@ -102,7 +103,7 @@ namespace RadRibbonBarPrism.Tests
 
             var viewModel = new MajorProfitCenterEditViewModel(major.MajorProfitCenterId);
             Assert.Equal(new[] { center.ProfitCenterId }, viewModel.Model.ProfitCenters.Select(p => p.Id));
-            AssertEditCancelAddNew(viewModel, major.MajorProfitCenterId, major.MajorProfitCenterName, m => m.Id, m => m.Name, (m, v) => m.Name = v);
+            AssertEditCancelAddNew(viewModel, major.MajorProfitCenterId, major.MajorProfitCenterName);
             Assert.Empty(viewModel.Model.ProfitCenters);
         }
 
@@ -116,7 +117,7 @@ namespace RadRibbonBarPrism.Tests
 
             var viewModel = new ProfitCenterEditViewModel(center.ProfitCenterId);
             Assert.Equal(major.MajorProfitCenterId, viewModel.Model.MajorProfitCenterId);
-            AssertEditCancelAddNew(viewModel, center.ProfitCenterId, center.ProfitCenterName, m => m.Id, m => m.Name, (m, v) => m.Name = v);
+            AssertEditCancelAddNew(viewModel, center.ProfitCenterId, center.ProfitCenterName);
         }
     }
 }
