@@ -1,3 +1,4 @@
+using System.Windows;
 using System.Windows.Controls;
 using RadRibbonBarPrism.Administration.ViewModels;
 using RadRibbonBarPrism.Business.Administration;
@@ -12,7 +13,13 @@ namespace RadRibbonBarPrism.Administration.Views
         public HolidayDescriptionListView()
         {
             InitializeComponent();
-            HolidayDescriptionList.GetHolidayDescriptionList((o, e) => holidayDescriptionList.ItemsSource = e.Object);
+            HolidayDescriptionList.GetHolidayDescriptionList((o, e) =>
+            {
+                if (e.Error != null)
+                    MessageBox.Show(e.Error.ToString(), "List error", MessageBoxButton.OK);
+                else
+                    holidayDescriptionList.ItemsSource = e.Object;
+            });
         }
 
         private void HolidayDescriptionList_SelectionChanged(object sender, SelectionChangedEventArgs e)

@@ -1,3 +1,4 @@
+using System.Windows;
 using System.Windows.Controls;
 using RadRibbonBarPrism.Administration.ViewModels;
 using RadRibbonBarPrism.Business.Administration;
@@ -12,7 +13,13 @@ namespace RadRibbonBarPrism.Administration.Views
         public HolidayListView()
         {
             InitializeComponent();
-            HolidayList.GetHolidayList((o, e) => holidayList.ItemsSource = e.Object);
+            HolidayList.GetHolidayList((o, e) =>
+            {
+                if (e.Error != null)
+                    MessageBox.Show(e.Error.ToString(), "List error", MessageBoxButton.OK);
+                else
+                    holidayList.ItemsSource = e.Object;
+            });
         }
 
         private void HolidayList_SelectionChanged(object sender, SelectionChangedEventArgs e)

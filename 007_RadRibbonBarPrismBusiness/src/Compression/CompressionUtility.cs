@@ -18,8 +18,8 @@ namespace RadRibbonBarPrism.Business.Compression
       byte[] byteReturn = null;
       if (byteData != null)
       {
-        // Only the compressed bytes are returned; there is no header or length prefix, so
-        // Decompress must use the same raw deflate format.
+        // Only the compressed bytes are returned; there is no length prefix, so Decompress must
+        // use the same zlib format.
         using (MemoryStream memStream = new MemoryStream())
         {
           // The false argument keeps the zlib header and checksum, which InflaterInputStream in

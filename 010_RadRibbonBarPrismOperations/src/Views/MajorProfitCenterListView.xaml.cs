@@ -1,3 +1,4 @@
+using System.Windows;
 using System.Windows.Controls;
 using RadRibbonBarPrism.Business.Operations;
 using RadRibbonBarPrism.Operations.ViewModels;
@@ -12,7 +13,13 @@ namespace RadRibbonBarPrism.Operations.Views
         public MajorProfitCenterListView()
         {
             InitializeComponent();
-            MajorProfitCenterList.GetMajorProfitCenterList((o, e) => majorProfitCenterList.ItemsSource = e.Object);
+            MajorProfitCenterList.GetMajorProfitCenterList((o, e) =>
+            {
+                if (e.Error != null)
+                    MessageBox.Show(e.Error.ToString(), "List error", MessageBoxButton.OK);
+                else
+                    majorProfitCenterList.ItemsSource = e.Object;
+            });
         }
 
         private void MajorProfitCenterList_SelectionChanged(object sender, SelectionChangedEventArgs e)

@@ -1,3 +1,4 @@
+using System.Windows;
 using System.Windows.Controls;
 using RadRibbonBarPrism.Business.Operations;
 using RadRibbonBarPrism.Operations.ViewModels;
@@ -12,7 +13,13 @@ namespace RadRibbonBarPrism.Operations.Views
         public ProductListView()
         {
             InitializeComponent();
-            ProductList.GetProductList((o, e) => productList.ItemsSource = e.Object);
+            ProductList.GetProductList((o, e) =>
+            {
+                if (e.Error != null)
+                    MessageBox.Show(e.Error.ToString(), "List error", MessageBoxButton.OK);
+                else
+                    productList.ItemsSource = e.Object;
+            });
         }
 
         private void ProductList_SelectionChanged(object sender, SelectionChangedEventArgs e)

@@ -1,3 +1,4 @@
+using System.Windows;
 using System.Windows.Controls;
 using RadRibbonBarPrism.Business.Operations;
 using RadRibbonBarPrism.Operations.ViewModels;
@@ -12,7 +13,13 @@ namespace RadRibbonBarPrism.Operations.Views
         public ProductTypeListView()
         {
             InitializeComponent();
-            ProductTypeList.GetProductTypeList((o, e) => productTypeList.ItemsSource = e.Object);
+            ProductTypeList.GetProductTypeList((o, e) =>
+            {
+                if (e.Error != null)
+                    MessageBox.Show(e.Error.ToString(), "List error", MessageBoxButton.OK);
+                else
+                    productTypeList.ItemsSource = e.Object;
+            });
         }
 
         private void ProductTypeList_SelectionChanged(object sender, SelectionChangedEventArgs e)

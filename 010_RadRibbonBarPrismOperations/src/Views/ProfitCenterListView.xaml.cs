@@ -1,3 +1,4 @@
+using System.Windows;
 using System.Windows.Controls;
 using RadRibbonBarPrism.Business.Operations;
 using RadRibbonBarPrism.Operations.ViewModels;
@@ -12,7 +13,13 @@ namespace RadRibbonBarPrism.Operations.Views
         public ProfitCenterListView()
         {
             InitializeComponent();
-            ProfitCenterList.GetProfitCenterList((o, e) => profitCenterList.ItemsSource = e.Object);
+            ProfitCenterList.GetProfitCenterList((o, e) =>
+            {
+                if (e.Error != null)
+                    MessageBox.Show(e.Error.ToString(), "List error", MessageBoxButton.OK);
+                else
+                    profitCenterList.ItemsSource = e.Object;
+            });
         }
 
         private void ProfitCenterList_SelectionChanged(object sender, SelectionChangedEventArgs e)

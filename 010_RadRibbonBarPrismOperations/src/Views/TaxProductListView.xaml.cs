@@ -1,3 +1,4 @@
+using System.Windows;
 using System.Windows.Controls;
 using RadRibbonBarPrism.Business.Operations;
 using RadRibbonBarPrism.Operations.ViewModels;
@@ -12,7 +13,13 @@ namespace RadRibbonBarPrism.Operations.Views
         public TaxProductListView()
         {
             InitializeComponent();
-            TaxProductList.GetTaxProductList((o, e) => taxProductList.ItemsSource = e.Object);
+            TaxProductList.GetTaxProductList((o, e) =>
+            {
+                if (e.Error != null)
+                    MessageBox.Show(e.Error.ToString(), "List error", MessageBoxButton.OK);
+                else
+                    taxProductList.ItemsSource = e.Object;
+            });
         }
 
         private void TaxProductList_SelectionChanged(object sender, SelectionChangedEventArgs e)
