@@ -1,6 +1,6 @@
 #!/usr/bin/env bash
 # Starts the project's private MariaDB on 127.0.0.1:3307 (data in .db/), creates the database
-# radribbonbarprism and its user, and loads 009_RadRibbonBarPrismDal/src/schema.sql.
+# radribbonbarprism and its user, and loads RadRibbonBarPrism.Dal/schema.sql.
 # Running it again leaves a running server and its rows as they are.
 set -e
 here=$(cd "$(dirname "$0")" && pwd)
@@ -25,4 +25,4 @@ CREATE DATABASE IF NOT EXISTS radribbonbarprism;
 CREATE USER IF NOT EXISTS 'radribbonbarprism'@'127.0.0.1' IDENTIFIED BY 'radribbonbarprism';
 GRANT ALL PRIVILEGES ON radribbonbarprism.* TO 'radribbonbarprism'@'127.0.0.1';
 SQL
-$client radribbonbarprism < "$here/009_RadRibbonBarPrismDal/src/schema.sql"
+$client radribbonbarprism < "$here/RadRibbonBarPrism.Dal/schema.sql"
