@@ -7,7 +7,7 @@ using RadRibbonBarPrism.Dal;
 namespace RadRibbonBarPrism.Business.Operations
 {
   /// <summary>
-  /// Read-only list of tax products; it has no fetch method of its own.
+  /// Read-only list of the products under a tax product; it has no fetch method of its own.
   /// </summary>
   [Serializable]
   public class TaxProductProducts : ReadOnlyListBase<TaxProductProducts, TaxProductProductInfo>
@@ -25,7 +25,7 @@ namespace RadRibbonBarPrism.Business.Operations
   }
 
   /// <summary>
-  /// One tax product row with its id, its name and whether it is active.
+  /// One product row with its id, its name and whether it is active.
   /// </summary>
   [Serializable]
   public class TaxProductProductInfo : ReadOnlyBase<TaxProductProductInfo>
