@@ -7,7 +7,7 @@ namespace RadRibbonBarPrism.Administration.Views
 
 	public partial class AdministrationMenuView : RadRibbonTab
 	{
-		public AdministrationMenuViewModel ViewModel { set { this.DataContext = (AdministrationMenuViewModel)value; } }
+		public AdministrationMenuViewModel ViewModel { set { this.DataContext = value; } }
 
 		public AdministrationMenuView(AdministrationMenuViewModel administrationMenuViewModel)
 		{

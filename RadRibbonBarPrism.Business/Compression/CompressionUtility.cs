@@ -41,7 +41,7 @@ namespace RadRibbonBarPrism.Business.Compression
     }
 
     /// <summary>
-    // decompress the byte[] to a byte[]
+    /// decompress the byte[] to a byte[]
     /// </summary>
     public static byte[] Decompress(byte[] byteInput)
     {
@@ -50,8 +50,6 @@ namespace RadRibbonBarPrism.Business.Compression
       {
         using (MemoryStream memStream = new MemoryStream(byteInput, 0, byteInput.Length))
         {
-          string outputString = string.Empty;
-          byte[] writeData = new byte[4096];
           Stream baseStream = new InflaterInputStream(memStream);
           byteReturn = ReadFullStream(baseStream);
         }
