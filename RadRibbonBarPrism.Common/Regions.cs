@@ -11,7 +11,7 @@ namespace RadRibbonBarPrism.Common
         public const string NavigationMenu = "NavigationMenu";
 
         /// <summary>
-        /// ModuleA's NavigationManu Region Name
+        /// ModuleA's NavigationMenu Region Name
         /// </summary>
         public const string ModuleANavigationMenu = "ModuleANavigationMenu";
     }

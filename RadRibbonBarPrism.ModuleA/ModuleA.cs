@@ -29,7 +29,7 @@ namespace RadRibbonBarPrism.ModuleA
             ModuleDefinition moduleDefinition = new ModuleDefinition();
             moduleDefinition.ModuleName = "Module A";
             //this is the navigation menu that a menu group should be placed in.
-            moduleDefinition.RegionName = "ModuleANavigationMenu"; 
+            moduleDefinition.RegionName = Regions.ModuleANavigationMenu; 
 
             GroupDefinition moduleGroupDefinition = new GroupDefinition();
             moduleGroupDefinition.GroupName = "Module A Group";
@@ -45,7 +45,7 @@ namespace RadRibbonBarPrism.ModuleA
 
             moduleDefinition.GroupDefinitions.Add(moduleGroupDefinition);  
 
-            RegionManager.AddToRegion("NavigationMenu", moduleDefinition); //adds the definitions to the region
+            RegionManager.AddToRegion(Regions.NavigationMenu, moduleDefinition); //adds the definitions to the region
            
         }
 

@@ -30,7 +30,7 @@ namespace RadRibbonBarPrism.ModuleB
             actionDef.Name = "Click Me";
             actionDef.Command = new DelegateCommand<object>(o => MessageBox.Show("Module AB Command Executed"));
             anotherGroup.ActionDefinitions.Add(actionDef);
-            RegionManager.AddToRegion("ModuleANavigationMenu", anotherGroup);
+            RegionManager.AddToRegion(Regions.ModuleANavigationMenu, anotherGroup);
 
             ModuleDefinition moduleDef = new ModuleDefinition();
             moduleDef.ModuleName = "Module B";
@@ -53,7 +53,7 @@ namespace RadRibbonBarPrism.ModuleB
             actionDef3.Command = new DelegateCommand<object>(o => MessageBox.Show("Module B Sub Command 2 Executed"));
             actionDef2.SubActions.Add(actionDef3);
 
-            RegionManager.AddToRegion("NavigationMenu", moduleDef);
+            RegionManager.AddToRegion(Regions.NavigationMenu, moduleDef);
         }
         #endregion
 
